@@ -873,6 +873,9 @@ namespace LandeNix
         {
             timer_PKProc.Enabled = false;
 
+            // Mono에서는 DataReceived 이벤트가 발생하지 않으므로 타이머에서 수신 데이터를 넘긴다.
+            if (Type.GetType("Mono.Runtime") != null) serialPort_DataReceived(serialPort, null);
+
             PacketProcess();
 
             DisplayTouchPercent();
@@ -1018,7 +1021,7 @@ namespace LandeNix
             string regData = RPK.RegData;
             int idx = 0;
 
-            for (int i = 0; i < regCnt - 2; i++)
+            for (int i = 0; i < regCnt; i++)
             {
                 string regAddr = regData.Substring(idx, 2);
                 idx += 2;
