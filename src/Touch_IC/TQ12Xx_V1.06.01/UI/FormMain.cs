@@ -1231,7 +1231,9 @@ namespace LandeNix
             
             try
             {
-                dgvSensitivity[col, row].Value = (Convert.ToDecimal(regVal) * Convert.ToDecimal(0.1f));
+                decimal sensitivity = (Convert.ToDecimal(regVal) * Convert.ToDecimal(0.1f));
+                // Mono는 같은 값에도 CellValueChanged를 발생시키므로(무한 반복) 값이 바뀔 때만 세팅한다.
+                if (!sensitivity.Equals(dgvSensitivity[col, row].Value)) dgvSensitivity[col, row].Value = sensitivity;
             }
             catch (Exception)
             {
