@@ -136,6 +136,7 @@ namespace UI_TQ12_V1_06.Tests
             Assert.Equal("3A", Define.ChipId);
             Get<Button>(f, "btnReadChipID").PerformClick();
             WaitFor(() => "3A".Equals(chip[0, 0].Value));
+            Assert.Equal("3A", chip.EditingControl.Text);
 
             chip[0, 0].Value = "ZZ";
             Get<Button>(f, "btnChangChipID").PerformClick();

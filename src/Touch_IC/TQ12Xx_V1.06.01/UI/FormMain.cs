@@ -88,6 +88,10 @@ namespace LandeNix
             this.Text = Application.ProductName;
             Define.FrmMain = this;
             InitBitButtons();
+
+            // Mono는 EditOnEnter로 편집 중인 셀에 값을 넣어도 편집 컨트롤을 바꾸지 않으므로 다시 읽게 한다.
+            dgvChipID.CellValueChanged += (s, e) => dgvChipID.RefreshEdit();
+            dgvOneRegister.CellValueChanged += (s, e) => dgvOneRegister.RefreshEdit();
         }
 
         private void FormMain_Load(object sender, EventArgs e)
