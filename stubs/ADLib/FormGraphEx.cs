@@ -1,6 +1,6 @@
 // Stand-in for FormGraphEx of the maker's ADLib library, which can't be had here.
 // A window that plots, for each graph (channel), the points it is given as they arrive:
-// series 0 (diff %) on the Y1 scale, series 1 (threshold) on the Y2 scale, in the given colours.
+// series 0 (diff %) on the Y1 scale with its grid, series 1 (threshold) on the Y2 scale, in the given colours.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -110,6 +110,13 @@ namespace ADLib.DynamicGraphEx
                 Rectangle rc = new Rectangle((i % GRAPH_COLS) * w + 4, (i / GRAPH_COLS) * h + 4, w - 8, h - 8);
                 e.Graphics.FillRectangle(m_bTouched[i] ? Brushes.LightSteelBlue : Brushes.WhiteSmoke, rc);
                 e.Graphics.DrawRectangle(Pens.Gray, rc);
+
+                double[] viewY1 = m_dViewY[i * 2];
+                for (double y = viewY1[0]; y <= viewY1[1]; y += viewY1[2])
+                {
+                    float py = (float)(rc.Bottom - (y - viewY1[0]) / (viewY1[1] - viewY1[0]) * rc.Height);
+                    e.Graphics.DrawLine(Pens.Gainsboro, rc.X, py, rc.Right, py);
+                }
 
                 string label = (i + m_iFirstIdx).ToString();
                 for (int s = 0; s < m_iSeriesCnt; s++)
