@@ -52,6 +52,7 @@ namespace LandeNix
         private const int UNUSING_WIDTH_OF_ENGINNER = 260;
 
         private static Mutex m_TDMutex = new Mutex();
+        private static readonly bool IS_MONO = Type.GetType("Mono.Runtime") != null;
 
         private List<CheckBox> m_lsBitVal = new System.Collections.Generic.List<System.Windows.Forms.CheckBox>();
         private int m_iStatusLabelDisTime;
@@ -878,7 +879,7 @@ namespace LandeNix
             timer_PKProc.Enabled = false;
 
             // Mono에서는 DataReceived 이벤트가 발생하지 않으므로 타이머에서 수신 데이터를 넘긴다.
-            if (Type.GetType("Mono.Runtime") != null) serialPort_DataReceived(serialPort, null);
+            if (IS_MONO) serialPort_DataReceived(serialPort, null);
 
             PacketProcess();
 
