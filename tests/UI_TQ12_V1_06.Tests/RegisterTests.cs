@@ -2,6 +2,7 @@ using LandeNix;
 using System;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -12,11 +13,16 @@ namespace UI_TQ12_V1_06.Tests
     /// </summary>
     public class RegisterTests : JigTestBase
     {
-        private static void EditCell(FormMain f, DataGridViewCell cell, string value)
+        /// <summary>
+        /// 사용자처럼 셀에 글자를 입력하고 Enter처럼 편집을 끝낸다.
+        /// </summary>
+        private static void EditCell(DataGridViewCell cell, string value)
         {
-            cell.DataGridView.CurrentCell = cell;
-            cell.Value = value;
-            Call(f, "dgvRegister_CellEndEdit", null, null);
+            DataGridView dgv = cell.DataGridView;
+            dgv.CurrentCell = cell;
+            dgv.BeginEdit(true);
+            dgv.EditingControl.Text = value;
+            dgv.EndEdit();
         }
 
         private static void ReadAll(FormMain f)
@@ -50,7 +56,7 @@ namespace UI_TQ12_V1_06.Tests
         {
             FormMain f = PowerOn(Define.LoginIds.Engineer);
             ReadAll(f);
-            EditCell(f, RegCell(f, "0E"), "55");
+            EditCell(RegCell(f, "0E"), "55");
             Assert.Equal("55", RegCell(f, "0E").Value);
 
             Menu(f, "tsmiWriteReg").PerformClick();
@@ -75,9 +81,9 @@ namespace UI_TQ12_V1_06.Tests
             Assert.Equal("RTC[0]", Get<CheckBox>(f, "chkBit0").Text);
             Assert.True(Get<CheckBox>(f, "chkBit3").Enabled);
 
-            EditCell(f, cell, "ZZ");
+            EditCell(cell, "ZZ");
             Assert.Equal("00", cell.Value);
-            EditCell(f, cell, "81");
+            EditCell(cell, "81");
             cell.DataGridView.CurrentCell = RegCell(f, "0F");
             cell.DataGridView.CurrentCell = cell;
             Assert.True(Get<CheckBox>(f, "chkBit7").Checked);
@@ -99,7 +105,7 @@ namespace UI_TQ12_V1_06.Tests
             Assert.Equal("", Get<CheckBox>(f, "chkBit7").Text);
             Assert.False(Get<CheckBox>(f, "chkBit7").Enabled);
 
-            EditCell(f, cell, "FF");
+            EditCell(cell, "FF");
             Assert.Equal("1F", cell.Value);
         }
 
@@ -108,17 +114,23 @@ namespace UI_TQ12_V1_06.Tests
         {
             FormMain f = PowerOn(Define.LoginIds.Admin);
             DataGridView one = Get<DataGridView>(f, "dgvOneRegister");
-            one[0, 0].Value = "0E";
+            EditCell(one[0, 0], "0E");
             Get<Button>(f, "btnReadOneReg").PerformClick();
             WaitFor(() => Status(f) == "I2C Read Success.");
             Assert.Equal("21", one[1, 0].Value);
 
-            one[1, 0].Value = "33";
+            EditCell(one[0, 0], "14");
+            EditCell(one[1, 0], "77");
+            Assert.Equal("14", one[0, 0].Value);
+            Assert.Equal("77", one[1, 0].Value);
             Get<Button>(f, "btnWriteOneReg").PerformClick();
             WaitFor(() => Status(f) == "I2C Write Success.");
-            one[1, 0].Value = "00";
+            EditCell(one[1, 0], "00");
+            one.BeginEdit(true);
             Get<Button>(f, "btnReadOneReg").PerformClick();
-            WaitFor(() => "33".Equals(one[1, 0].Value));
+            WaitFor(() => "77".Equals(one[1, 0].Value));
+            Assert.Equal("77", one.EditingControl.Text);
+            Assert.DoesNotContain(one.Controls.Cast<Control>(), c => c.IsDisposed);
         }
 
         [Fact]
@@ -148,7 +160,7 @@ namespace UI_TQ12_V1_06.Tests
         {
             FormMain f = PowerOn(Define.LoginIds.Engineer);
             ReadAll(f);
-            EditCell(f, RegCell(f, "0E"), "55");
+            EditCell(RegCell(f, "0E"), "55");
             Menu(f, "tsmiWriteReg").PerformClick();
             WaitFor(() => Status(f) == "I2C Write Success.");
 
@@ -182,6 +194,9 @@ namespace UI_TQ12_V1_06.Tests
         public void Sensitivity_SetsRegisters_FirstEntrySetsAll()
         {
             FormMain f = PowerOn(Define.LoginIds.Engineer);
+            ReadAll(f);
+            DataGridViewCell ctrl1 = RegCell(f, "0E");
+            ctrl1.DataGridView.CurrentCell = ctrl1;
             ComboBox channel = Get<ComboBox>(f, "cbbSensitivity");
             NumericUpDown value = Get<NumericUpDown>(f, "nudSensitivity");
 
@@ -190,6 +205,7 @@ namespace UI_TQ12_V1_06.Tests
             Assert.Equal(2.5M, Convert.ToDecimal(Get<DataGridView>(f, "dgvSensitivity")[1, 11].Value));
             Assert.Equal("19", Define.RegControl.GetRegisterValue("02"));
             Assert.Equal("19", Define.RegControl.GetRegisterValue("0D"));
+            Assert.Equal("21", Define.RegControl.GetRegisterValue("0E"));
 
             channel.SelectedIndex = 3;
             value.Value = 0.7M;

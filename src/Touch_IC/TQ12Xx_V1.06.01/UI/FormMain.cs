@@ -90,9 +90,17 @@ namespace LandeNix
             Define.FrmMain = this;
             InitBitButtons();
 
-            // Mono는 EditOnEnter로 편집 중인 셀에 값을 넣어도 편집 컨트롤을 바꾸지 않으므로 다시 읽게 한다.
-            dgvChipID.CellValueChanged += (s, e) => dgvChipID.RefreshEdit();
-            dgvOneRegister.CellValueChanged += (s, e) => dgvOneRegister.RefreshEdit();
+            // Mono는 EditOnEnter로 편집 중인 셀에 값을 넣어도 편집 컨트롤을 바꾸지 않으므로 그 글자를 바꾼다.
+            // (RefreshEdit는 Mono에서 편집 컨트롤을 버리고 그 창이 다음 클릭을 받아 프로그램이 끝난다)
+            dgvChipID.CellValueChanged += ShowValueInEditingControl;
+            dgvOneRegister.CellValueChanged += ShowValueInEditingControl;
+        }
+
+        private void ShowValueInEditingControl(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridView dgv = (DataGridView)sender;
+            if (dgv.EditingControl != null && dgv.CurrentCellAddress.X == e.ColumnIndex)
+                dgv.EditingControl.Text = Convert.ToString(dgv[e.ColumnIndex, e.RowIndex].Value);
         }
 
         private void FormMain_Load(object sender, EventArgs e)
@@ -1191,7 +1199,9 @@ namespace LandeNix
                     || dgv.Rows[hCnt].Cells[wCnt].Value.ToString() == "")
                     break;
                 
-                dgv.Rows[hCnt].Cells[wCnt + 1].Value = Define.RegControl.Datas[(string)dgv.Rows[hCnt].Cells[wCnt].Value].Value;
+                string val = Define.RegControl.Datas[(string)dgv.Rows[hCnt].Cells[wCnt].Value].Value;
+                // Mono는 같은 값에도 CellValueChanged를 발생시키므로(Single Register가 옮겨감) 값이 바뀔 때만 세팅한다.
+                if (!val.Equals(dgv.Rows[hCnt].Cells[wCnt + 1].Value)) dgv.Rows[hCnt].Cells[wCnt + 1].Value = val;
 
                 if (++hCnt == DGV_REG_ROW_CNT)
                 {
@@ -1208,7 +1218,8 @@ namespace LandeNix
 
             try
             {
-                DGV_RegToChkBox(dgvRegister, dgv.SelectedCells[0].RowIndex, dgv.SelectedCells[0].ColumnIndex);
+                // 비트 체크 박스는 CurrentCell에 쓰므로 그 셀에서 읽는다(Mono에서는 SelectedCells[0]가 다른 셀일 수 있다).
+                DGV_RegToChkBox(dgvRegister, dgv.CurrentCell.RowIndex, dgv.CurrentCell.ColumnIndex);
             }
             catch (Exception)
             {
