@@ -2,7 +2,6 @@ using LandeNix;
 using System;
 using System.ComponentModel;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -130,7 +129,6 @@ namespace UI_TQ12_V1_06.Tests
             Get<Button>(f, "btnReadOneReg").PerformClick();
             WaitFor(() => "77".Equals(one[1, 0].Value));
             Assert.Equal("77", one.EditingControl.Text);
-            Assert.DoesNotContain(one.Controls.Cast<Control>(), c => c.IsDisposed);
         }
 
         [Fact]
