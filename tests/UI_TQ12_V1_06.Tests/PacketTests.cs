@@ -56,6 +56,7 @@ namespace UI_TQ12_V1_06.Tests
             th.Start();
             try
             {
+                Define.RecvDataQue.Enqueue("xx#");           // noise with no start
                 Define.RecvDataQue.Enqueue("xx$RRzz#$RS0");
                 Thread.Sleep(50);
                 Define.RecvDataQue.Enqueue("10E5A#$CR3");

@@ -181,10 +181,13 @@ namespace UI_TQ12_V1_06.Tests
             Assert.Contains("0E:5A", lines);
 
             Define.RegControl.SetVal("0E", "00");
+            File.AppendAllText(file, "60:11\n");    // an address the map lacks (Admin adds it)
             Get<OpenFileDialog>(f, "openFileDialog").FileName = file;
             Call(f, "openFileDialog_FileOk", null, new CancelEventArgs());
             Assert.Equal("5A", Define.RegControl.GetRegisterValue("0E"));
             Assert.Equal("5A", RegCell(f, "0E").Value);
+            string read = Define.RegControl.GetReadStr();
+            Assert.Equal((read.Length - 2) / 2, Convert.ToInt32(read.Substring(0, 2), 16));
             File.Delete(file);
         }
 

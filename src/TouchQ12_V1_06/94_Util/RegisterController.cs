@@ -398,7 +398,7 @@ namespace LandeNix
         /// <returns>Read 인스트럭션에 사용할 문자열</returns>
         public String GetReadStr()
         {
-            String str = String.Format("{0:X2}", m_iTotalRegCnt);
+            String str = String.Format("{0:X2}", m_dicReg.Count);
             foreach (var item in m_dicReg)
             {
                 str += item.Value.Addr;

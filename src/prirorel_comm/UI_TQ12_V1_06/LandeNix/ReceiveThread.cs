@@ -39,6 +39,7 @@ namespace LandeNix
 
                     int ep = m_sRData.IndexOf('#');       //$$###OK$MR2V____[S]#$$###OK$MR2V_________[E]#
                     if (ep == -1) break;                  //                                        sp  ep
+                    if (sp == -1) { m_sRData = m_sRData.Substring(ep + 1); continue; }   //시작 문자열이 없으면 '#'까지 버린다.
 
                     string sPacket = m_sRData.Substring(sp, ep + 1);
                     int p = sPacket.LastIndexOf('$');
