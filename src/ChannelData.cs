@@ -103,7 +103,7 @@ namespace LandeNix
             {
                 hd = -((int)Math.Pow(2, 16) - hd);
             }
-            return hd / (float)81.92;
+            return hd / 81.92f;
         }
     }
 }

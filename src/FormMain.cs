@@ -54,7 +54,7 @@ namespace LandeNix
         private static Mutex m_TDMutex = new Mutex();
         private static readonly bool IS_MONO = Type.GetType("Mono.Runtime") != null;
 
-        private List<CheckBox> m_lsBitVal = new System.Collections.Generic.List<System.Windows.Forms.CheckBox>();
+        private List<CheckBox> m_lsBitVal = new List<CheckBox>();
         private int m_iStatusLabelDisTime;
 
         private bool m_bLogoutFlag;
@@ -1273,9 +1273,8 @@ namespace LandeNix
             {
                 Convert.ToInt16(str, 16);
             }
-            catch (FormatException fe)
+            catch (FormatException)
             {
-                string s = fe.Message;
                 str = "00";
             }
 
@@ -1520,7 +1519,7 @@ namespace LandeNix
                         m_frmGraph.UpdateGraph(ch, touched, percent, threshold);
                         m_TDMutex.ReleaseMutex();
                     }
-                    catch (Exception) {; }
+                    catch (Exception) { }
                 }
                 else
                 {
@@ -1790,7 +1789,6 @@ namespace LandeNix
                     && dgvRegister[e.ColumnIndex, e.RowIndex].Value.ToString() != "")
                 {
                     this.dgvRegister.Rows[e.RowIndex].Cells[e.ColumnIndex].Selected = true;
-                    string s = (string)this.dgvRegister.Rows[e.RowIndex].Cells[(e.ColumnIndex - 1)].Value.ToString();
                 }
                 DisplayRegInfo(dgvRegister, e.RowIndex, e.ColumnIndex);
             }
@@ -1826,7 +1824,7 @@ namespace LandeNix
             }
             finally
             {
-                dgvOneRegister[col, 0].Value = str.ToString();
+                dgvOneRegister[col, 0].Value = str;
 
                 if (col == 1
                     && dgvOneRegister[0, 0].Value != null

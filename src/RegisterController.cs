@@ -321,7 +321,7 @@ namespace LandeNix
                 return m_dicReg[addr].BitEnabled[index];
             }
 
-            return false; ;
+            return false;
         }
 
         /// <summary>

@@ -86,7 +86,7 @@ namespace Class.Data
             m_sFWVer = "";
             m_sMakeDate = "";
             m_sFWTargetIC = "";
-            m_iChipID = (byte)88;
+            m_iChipID = 88;
             m_iMonDataUpSpeed = 0;
             m_bNewJig = false;
             m_sFWLibVer = "";
