@@ -1973,21 +1973,21 @@ namespace LandeNix
 
             try
             {
-                int row = (e.RowIndex + 1);
-                int col = (e.RowIndex);
-                int col_DGV = 1;
+                int channel = (e.RowIndex + 1);
+                int row = (e.RowIndex);
+                int col = 1;
 
                 decimal senseVal;
                 try
                 {
-                    senseVal = Convert.ToDecimal(this.dgvSensitivity[col_DGV, col].Value);
+                    senseVal = Convert.ToDecimal(this.dgvSensitivity[col, row].Value);
                 }
                 catch (Exception)
                 {
                     senseVal = 0.0M;
                 }
 
-                string reg = (row + 1).ToString("X2");
+                string reg = (channel + 1).ToString("X2");
 
                 SensitivityToRegVal(senseVal, reg);
             }
