@@ -1209,13 +1209,6 @@ namespace LandeNix
                 }
             }
 
-            if (dgvOneRegister[0, 0].Value.ToString() != null
-                && dgvOneRegister[0, 0].Value.ToString() != ""
-                && Define.RegControl.HasRegister(dgvOneRegister[0, 0].Value.ToString()))
-            {
-                dgvOneRegister[1, 0].Value = Define.RegControl.Datas[dgvOneRegister[0, 0].Value.ToString()].Value;
-            }
-
             try
             {
                 // 비트 체크 박스는 CurrentCell에 쓰므로 그 셀에서 읽는다(Mono에서는 SelectedCells[0]가 다른 셀일 수 있다).
@@ -1223,6 +1216,13 @@ namespace LandeNix
             }
             catch (Exception)
             {
+            }
+
+            if (dgvOneRegister[0, 0].Value.ToString() != null
+                && dgvOneRegister[0, 0].Value.ToString() != ""
+                && Define.RegControl.HasRegister(dgvOneRegister[0, 0].Value.ToString()))
+            {
+                dgvOneRegister[1, 0].Value = Define.RegControl.Datas[dgvOneRegister[0, 0].Value.ToString()].Value;
             }
 
             DisplayRegHexToSelection();

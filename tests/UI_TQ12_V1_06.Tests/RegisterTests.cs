@@ -192,6 +192,22 @@ namespace UI_TQ12_V1_06.Tests
         }
 
         [Fact]
+        public void RegisterFile_OpenedOverCurrentRegister_SingleRegisterShowsFileValue()
+        {
+            FormMain f = Login(Define.LoginIds.Admin);
+            DataGridViewCell cell = RegCell(f, "0E");
+            cell.DataGridView.CurrentCell = cell;
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "ADDR:VALUE\n02:1E\n0E:D4\n");    // CH1 threshold 3.0; 0E changes many bits
+
+            Get<OpenFileDialog>(f, "openFileDialog").FileName = file;
+            Call(f, "openFileDialog_FileOk", null, new CancelEventArgs());
+            Assert.Equal("D4", cell.Value);
+            Assert.Equal("D4", Get<DataGridView>(f, "dgvOneRegister")[1, 0].Value);
+            File.Delete(file);
+        }
+
+        [Fact]
         public void Sensitivity_SetsRegisters_FirstEntrySetsAll()
         {
             FormMain f = PowerOn(Define.LoginIds.Engineer);
