@@ -1277,6 +1277,10 @@ namespace LandeNix
             {
                 str = "00";
             }
+            catch (OverflowException)
+            {
+                str = "00";
+            }
 
             if (dgv.Rows[row].Cells[col - 1].Value != null
                 && (string)dgv.Rows[row].Cells[col - 1].Value != "")
@@ -1406,7 +1410,7 @@ namespace LandeNix
                 fileStr = sr.ReadToEnd();
             }
 
-            if (fileStr.Substring(0, 4) == "ADDR")
+            if (fileStr.StartsWith("ADDR"))
             {
                 fileStr = fileStr.Replace("ADDR:VALUE", "");
                 fileStr = fileStr.Replace("\n", "");
@@ -1517,9 +1521,12 @@ namespace LandeNix
                     {
                         m_TDMutex.WaitOne();
                         m_frmGraph.UpdateGraph(ch, touched, percent, threshold);
-                        m_TDMutex.ReleaseMutex();
                     }
                     catch (Exception) { }
+                    finally
+                    {
+                        m_TDMutex.ReleaseMutex();
+                    }
                 }
                 else
                 {
@@ -1555,6 +1562,10 @@ namespace LandeNix
                 }
             }
             catch (FormatException)
+            {
+                dgvChipID[0, 0].Value = Define.ChipId;
+            }
+            catch (OverflowException)
             {
                 dgvChipID[0, 0].Value = Define.ChipId;
             }

@@ -141,6 +141,13 @@ namespace LandeNix
             SetBitEnabled();
 
             m_iTotalRegCnt = m_dicReg.Count;
+            foreach (SingleRegister reg in m_dicReg.Values)
+            {
+                if (reg.AdminOnly)
+                {
+                    m_iAdminRegCnt++;
+                }
+            }
         }
 
         /// <summary>

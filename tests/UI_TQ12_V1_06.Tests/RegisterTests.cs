@@ -82,6 +82,8 @@ namespace UI_TQ12_V1_06.Tests
 
             EditCell(cell, "ZZ");
             Assert.Equal("00", cell.Value);
+            EditCell(cell, "FFFFF");    // Mono lets more than the column's two characters be typed
+            Assert.Equal("00", cell.Value);
             EditCell(cell, "81");
             cell.DataGridView.CurrentCell = RegCell(f, "0F");
             cell.DataGridView.CurrentCell = cell;
@@ -106,6 +108,7 @@ namespace UI_TQ12_V1_06.Tests
 
             EditCell(cell, "FF");
             Assert.Equal("1F", cell.Value);
+            Assert.Equal(39, Define.RegControl.GetRegCntForCustomer());    // the registers that are not Admin only
         }
 
         [Fact]
@@ -151,6 +154,9 @@ namespace UI_TQ12_V1_06.Tests
             chip[0, 0].Value = "ZZ";
             Get<Button>(f, "btnChangChipID").PerformClick();
             Assert.Equal("3A", chip[0, 0].Value);
+            chip[0, 0].Value = "FFFFF";
+            Get<Button>(f, "btnChangChipID").PerformClick();
+            Assert.Equal("3A", chip[0, 0].Value);
         }
 
         [Fact]
@@ -188,6 +194,10 @@ namespace UI_TQ12_V1_06.Tests
             Assert.Equal("5A", RegCell(f, "0E").Value);
             string read = Define.RegControl.GetReadStr();
             Assert.Equal((read.Length - 2) / 2, Convert.ToInt32(read.Substring(0, 2), 16));
+
+            File.WriteAllText(file, "");
+            Call(f, "openFileDialog_FileOk", null, new CancelEventArgs());
+            Assert.Equal("5A", RegCell(f, "0E").Value);
             File.Delete(file);
         }
 
